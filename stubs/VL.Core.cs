@@ -7,7 +7,7 @@ using System.Threading;
 
 namespace VL.Core
 {
-    public enum SymbolSmell { Default, Node, Hidden, Internal, CallbackOp, Constructor }
+    public enum SymbolSmell { Node, Hidden, Internal, CallbackOp, Constructor }
 
     /// <summary>What the host reads and replaces on a node's state.</summary>
     public interface IVLObject
@@ -148,7 +148,7 @@ namespace VL.Core.Import
 
 namespace VL.Model
 {
-    public enum PinVisibility { Visible, Optional, OnlyInspector, Hidden }
+    public enum PinVisibility { Optional, OnlyInspector, Hidden }
 }
 
 namespace VL.Core.CompilerServices
