@@ -24,6 +24,15 @@ namespace Stride.Graphics
 
         public void Dispose() => IsDisposed = true;
 
+        /// <summary>The kept texture while its size and format stay the same, else a new one in its place.</summary>
+        internal static Texture Keep(Texture kept, int width, int height, PixelFormat format)
+        {
+            if (kept != null && kept.Width == width && kept.Height == height && kept.Format == format)
+                return kept;
+            kept?.Dispose();
+            return new Texture(width, height, format);
+        }
+
         public override string ToString() => $"{Width}x{Height} {Format}";
     }
 
@@ -119,12 +128,7 @@ namespace _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils
             int width = size.X > 0 ? size.X : size.X == 0 ? input.Width : input.Width / -size.X;
             int height = size.Y > 0 ? size.Y : size.Y == 0 ? input.Height : input.Height / -size.Y;
             var format = newFormat == PixelFormat.None ? input.Format : newFormat;
-            if (this.output == null || this.output.Width != width || this.output.Height != height || this.output.Format != format)
-            {
-                this.output?.Dispose();
-                this.output = new Texture(width, height, format);
-            }
-            output = this.output;
+            output = this.output = Texture.Keep(this.output, width, height, format);
             effect.SetInput(input);
             effect.SetOutput(output);
             renderer = new TextureFXDrawer_C(effect);

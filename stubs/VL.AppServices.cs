@@ -79,7 +79,11 @@ namespace VL.AppServices
 
         public IReadOnlyList<IVLPin> Outputs { get; }
 
-        T Input<T>(int fromEnd) => inputs[inputs.Length - fromEnd].Value is T t ? t : default;
+        T Input<T>(int fromEnd)
+        {
+            CompilationHelper.ReadPin(inputs[inputs.Length - fromEnd], out T value);
+            return value;
+        }
 
         Texture Run()
         {
@@ -95,12 +99,7 @@ namespace VL.AppServices
                     size = new Int2(source.Width, source.Height);
                 if (format == PixelFormat.None)
                     format = source.Format;
-                if (owned == null || owned.Width != size.X || owned.Height != size.Y || owned.Format != format)
-                {
-                    owned?.Dispose();
-                    owned = new Texture(size.X, size.Y, format);
-                }
-                target = owned;
+                target = owned = Texture.Keep(owned, size.X, size.Y, format);
             }
             target.DrawnFrom = source;
             return target;
