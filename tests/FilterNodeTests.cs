@@ -104,6 +104,12 @@ public class FilterNodeTests
         Assert.Equal(3, chain.Count);
         Assert.Same(input, chain[2]);
         Assert.Same(input, UpdateDirectionalBlur(node, input, false));
+
+        // The next frame's input reaches both passes: neither pass hands on last frame's texture.
+        var next = new Texture(320, 180, PixelFormat.R8G8B8A8_UNorm_SRgb);
+        chain = Chain(UpdateDirectionalBlur(node, next, true));
+        Assert.Same(next, chain[2]);
+        Assert.All(chain, texture => Assert.Equal(320, texture.Width));
     }
 
     [Fact]
