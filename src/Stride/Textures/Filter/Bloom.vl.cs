@@ -308,15 +308,14 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             
             // Each node instance gets its own Bloom effect, so settings are never shared between
             // nodes.
-            var __p_NXBSBzgXKYpPypYvCczb7h = new global::Stride.Rendering.Images.Bloom();
-            var texture_TFXBase = this.__p_NXBSBzgXKYpPypYvCczb7h;
+            var effect = new global::Stride.Rendering.Images.Bloom();
             
             // The sub-context ids bind the helper to this node's TextureFXBase element.
-            texture_TFXBase = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.Create(context.CreateSubContext(@"HplBRXFgjfJPVyULDjUKiZ", @"NXBSBzgXKYpPypYvCczb7h"));
+            var texture_TFXBase = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.Create(context.CreateSubContext(@"HplBRXFgjfJPVyULDjUKiZ", @"NXBSBzgXKYpPypYvCczb7h"));
             
             var clone = this;
             // This mutates and returns this instance itself, not a copy.
-            clone.Effect = __p_NXBSBzgXKYpPypYvCczb7h;
+            clone.Effect = effect;
             clone.__p_NXBSBzgXKYpPypYvCczb7h = texture_TFXBase;
             return clone;
         }

@@ -283,15 +283,14 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             var context = Node_Context;
             
             // A fresh effect is made for each instance, so nodes never share blur settings.
-            var __p_JWosn2C1aJ2LT0TTFZ54eD = new global::Stride.Rendering.Images.GaussianBlur();
-            var texture_TFXBase = this.__p_JWosn2C1aJ2LT0TTFZ54eD;
+            var effect = new global::Stride.Rendering.Images.GaussianBlur();
             
             // The sub-context ids tie the helper to this node's TextureFXBase element.
-            texture_TFXBase = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.Create(context.CreateSubContext(@"HplBRXFgjfJPVyULDjUKiZ", @"JWosn2C1aJ2LT0TTFZ54eD"));
+            var texture_TFXBase = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.Create(context.CreateSubContext(@"HplBRXFgjfJPVyULDjUKiZ", @"JWosn2C1aJ2LT0TTFZ54eD"));
             
             var clone = this;
             // This writes into this instance, which is returned as its own "clone".
-            clone.Effect = __p_JWosn2C1aJ2LT0TTFZ54eD;
+            clone.Effect = effect;
             clone.__p_JWosn2C1aJ2LT0TTFZ54eD = texture_TFXBase;
             return clone;
         }
