@@ -94,22 +94,17 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         	out _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXDrawer_C Renderer_Out
         	)
         	{
-        		var __result__ = Effect;
+        		var effect = Effect;
         	
-        	var __2__ = Auto_Draw_In;
         	// Color4 is narrowed to Color3, so the alpha of the Color pin is dropped. Color,
         	// Threshold and Steepness are set on the effect before it is handed to the base node,
         	// so this frame's draw uses them.
-        	var __3__ = (global::Stride.Core.Mathematics.Color3)Color_In; ((global::Stride.Rendering.Images.BrightFilter)__result__).Color = __3__;
-        	var __4__ = Threshold_In;((global::Stride.Rendering.Images.BrightFilter)__result__).Threshold = __4__;
-        	var __5__ = Steepness_In;((global::Stride.Rendering.Images.BrightFilter)__result__).Steepness = __5__;
-        	var __15__ = (global::Stride.Rendering.Images.IImageEffect)__result__;
-        	var __7__ = Input_In;
-        	var __8__ = Size_In;
-        	var __9__ = New_Format_In;
+        	effect.Color = (global::Stride.Core.Mathematics.Color3)Color_In;
+        	effect.Threshold = Threshold_In;
+        	effect.Steepness = Steepness_In;
         	// The base node renders Output from the effect. Its returned state may differ from the
         	// stored one and must be written back below.
-        	var __6__ = __p_McsDEM5fOScOedr9Sb4toc; __6__ = __p_McsDEM5fOScOedr9Sb4toc.Update(__15__, /* Effect */ __2__, /* Auto Draw */ __7__, /* Input */ __8__, /* Size */ __9__, /* New Format */ out var __10__, out var __11__); Output_Out = __10__; Renderer_Out = __11__;
+        	var texture_TFXBase = __p_McsDEM5fOScOedr9Sb4toc.Update(effect, Auto_Draw_In, Input_In, Size_In, New_Format_In, out Output_Out, out Renderer_Out);
         	
         		BrightFilter_P __result__state__ = this;
         			// In an immutable context, a copy is made only if the base node's state
@@ -117,13 +112,13 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         			// context, the field is overwritten in place.
         			if(this.__GetContext__().IsImmutable)
         			{
-        				var different = !object.Equals(__6__, __p_McsDEM5fOScOedr9Sb4toc);
+        				var different = !object.Equals(texture_TFXBase, __p_McsDEM5fOScOedr9Sb4toc);
         				__result__state__ = different ? new BrightFilter_P(this) : __result__state__;
-        				__result__state__.__p_McsDEM5fOScOedr9Sb4toc = __6__;
+        				__result__state__.__p_McsDEM5fOScOedr9Sb4toc = texture_TFXBase;
         			}
         			else
         			{
-        				__p_McsDEM5fOScOedr9Sb4toc = __6__;
+        				__p_McsDEM5fOScOedr9Sb4toc = texture_TFXBase;
         			}
         	
         	return __result__state__;	
@@ -141,12 +136,12 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         		// Each created node owns a fresh effect, and the base node gets a sub-context
         		// under this node's context.
         		var effect = new global::Stride.Rendering.Images.BrightFilter();
-        		var p_McsDEM5fOScOedr9Sb4toc = this.__p_McsDEM5fOScOedr9Sb4toc; p_McsDEM5fOScOedr9Sb4toc=_VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.Create(context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "McsDEM5fOScOedr9Sb4toc"));
+        		var texture_TFXBase = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.Create(context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "McsDEM5fOScOedr9Sb4toc"));
         		
         		BrightFilter_P __result__ = this;
                   
         		Effect = effect;
-        		__p_McsDEM5fOScOedr9Sb4toc = p_McsDEM5fOScOedr9Sb4toc;
+        		__p_McsDEM5fOScOedr9Sb4toc = texture_TFXBase;
         		
         		return __result__;
         		
@@ -159,15 +154,15 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         				(
         				)
         				{
-        					// The default instance has a null Effect. Update casts it and sets
+        					// The default instance has a null Effect. Update sets
         					// Color on it, so a default instance cannot be updated as is.
         					var effect = default(global::Stride.Rendering.Images.BrightFilter);
-        					var p_McsDEM5fOScOedr9Sb4toc = this.__p_McsDEM5fOScOedr9Sb4toc; p_McsDEM5fOScOedr9Sb4toc=_VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.CreateDefault();
+        					var texture_TFXBase = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.CreateDefault();
         					
         					BrightFilter_P __result__ = this;
                   
         					Effect = effect;
-        					__p_McsDEM5fOScOedr9Sb4toc = p_McsDEM5fOScOedr9Sb4toc;
+        					__p_McsDEM5fOScOedr9Sb4toc = texture_TFXBase;
         					
         					return __result__;
         					
