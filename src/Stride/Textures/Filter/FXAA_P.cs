@@ -119,60 +119,51 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         	out _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXDrawer_C Renderer_Out
         	)
         	{
-        		var __result__ = Effect;
+        		var effect = Effect;
         	
         	// These are snapshots of the static dither slots ("None", "Medium", "Low"). Each slot
         	// is read once per Update, so the comparisons below all use the same values.
-        	var __35__ = __slot_GxXttoTudNyOattCja39ZH;
-        	var __31__ = __slot_MIiJ6Qjtat0NHQkPDNml5H;
-        	var __36__ = __slot_DpFFV4SINOSNJcMPE9Vm2x;
-        	var __17__ = Auto_Draw_In;
+        	var noneDither = __slot_GxXttoTudNyOattCja39ZH;
+        	var mediumDither = __slot_MIiJ6Qjtat0NHQkPDNml5H;
+        	var lowDither = __slot_DpFFV4SINOSNJcMPE9Vm2x;
         	// Dither and luminance-alpha are written to the effect before the quality is worked
         	// out. Quality is written last, once the mode rules have been applied.
-        	var __18__ = Dither_Type_In;((global::Stride.Rendering.Images.FXAAEffect)__result__).Dither = __18__;
-        	var __32__ = Input_Luminance_Alpha_In;((global::Stride.Rendering.Images.FXAAEffect)__result__).InputLuminanceInAlpha = __32__;
-        	var __21__ = Dither_Type_In == __35__;
-        	var __33__ = Quality_In;
+        	effect.Dither = Dither_Type_In;
+        	effect.InputLuminanceInAlpha = Input_Luminance_Alpha_In;
         	// When the dither mode equals the "None" slot, the Quality pin is ignored and the slot
         	// value 9 is used. For example, None with Quality 3 gives 9.
-        	var __34__ = __21__ ? __slot_Ae3j4XfCNfSP3AAQ74dh70 : __33__;
+        	var quality = Dither_Type_In == noneDither ? __slot_Ae3j4XfCNfSP3AAQ74dh70 : Quality_In;
         	
-        	int __30__;
+        	int clampedForMedium;
         	// In Medium mode, quality is clamped to 0..5. For example, Medium with 7 gives 5, and
         	// -1 gives 0. This runs after the None override, so the two rules never both apply to
         	// one frame.
-        	if (Dither_Type_In == __31__)
+        	if (Dither_Type_In == mediumDither)
         	{
-        		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<int, __AdaptiveImplementations__HplBRXFgjfJPVyULDjUKiZ>(__34__, 0, __slot_AePZqU4Z4djOjiJLz7YYKY, out var __25__);
-        		__30__ = __25__;
+        		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<int, __AdaptiveImplementations__HplBRXFgjfJPVyULDjUKiZ>(quality, 0, __slot_AePZqU4Z4djOjiJLz7YYKY, out clampedForMedium);
         	}
         	else
         	{
-        		__30__ = __34__;
+        		clampedForMedium = quality;
         	}
         	
-        	int __37__;
+        	int clampedForLow;
         	// In Low mode, quality is clamped to 0..9. For example, Low with 12 gives 9. Any
         	// dither mode other than None, Medium or Low passes the Quality pin through unclamped,
         	// negative values included.
-        	if (Dither_Type_In == __36__)
+        	if (Dither_Type_In == lowDither)
         	{
-        		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<int, __AdaptiveImplementations__HplBRXFgjfJPVyULDjUKiZ>(__30__, 0, __slot_PFq85WoqSqkO73TvLzt1jA, out var __38__);
-        		__37__ = __38__;
+        		_CoreLibBasics_.Math.Ranges.Generic._Operations_.Clamp<int, __AdaptiveImplementations__HplBRXFgjfJPVyULDjUKiZ>(clampedForMedium, 0, __slot_PFq85WoqSqkO73TvLzt1jA, out clampedForLow);
         	}
         	else
         	{
-        		__37__ = __30__;
+        		clampedForLow = clampedForMedium;
         	}
         	
-        	((global::Stride.Rendering.Images.FXAAEffect)__result__).Quality = __37__;
-        	var __8__ = (global::Stride.Rendering.Images.IImageEffect)__result__;
-        	var __9__ = Input_In;
-        	var __10__ = Size_In;
-        	var __11__ = New_Format_In;
+        	effect.Quality = clampedForLow;
         	// The effect is handed to the shared base node, which renders Output. The base node's
         	// returned state may be a new object and is kept below.
-        	var __7__ = __p_Msd4L1rbXYrPmIL1kYLucI; __7__ = __p_Msd4L1rbXYrPmIL1kYLucI.Update(__8__, /* Effect */ __17__, /* Auto Draw */ __9__, /* Input */ __10__, /* Size */ __11__, /* New Format */ out var __12__, out var __13__); Output_Out = __12__; Renderer_Out = __13__;
+        	var texture_TFXBase = __p_Msd4L1rbXYrPmIL1kYLucI.Update(effect, Auto_Draw_In, Input_In, Size_In, New_Format_In, out Output_Out, out Renderer_Out);
         	
         		FXAA_P __result__state__ = this;
         			// In an immutable context, a new FXAA_P is made only when the base node's
@@ -180,13 +171,13 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         			// state. In a mutable context, the field is simply overwritten.
         			if(this.__GetContext__().IsImmutable)
         			{
-        				var different = !object.Equals(__7__, __p_Msd4L1rbXYrPmIL1kYLucI);
+        				var different = !object.Equals(texture_TFXBase, __p_Msd4L1rbXYrPmIL1kYLucI);
         				__result__state__ = different ? new FXAA_P(this) : __result__state__;
-        				__result__state__.__p_Msd4L1rbXYrPmIL1kYLucI = __7__;
+        				__result__state__.__p_Msd4L1rbXYrPmIL1kYLucI = texture_TFXBase;
         			}
         			else
         			{
-        				__p_Msd4L1rbXYrPmIL1kYLucI = __7__;
+        				__p_Msd4L1rbXYrPmIL1kYLucI = texture_TFXBase;
         			}
         	
         	return __result__state__;	
@@ -204,12 +195,12 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         		var effect = new global::Stride.Rendering.Images.FXAAEffect();
         		// The base node gets its own sub-context, so its identity is derived from this
         		// node's context.
-        		var p_Msd4L1rbXYrPmIL1kYLucI = this.__p_Msd4L1rbXYrPmIL1kYLucI; p_Msd4L1rbXYrPmIL1kYLucI=_VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.Create(context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "Msd4L1rbXYrPmIL1kYLucI"));
+        		var texture_TFXBase = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.Create(context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "Msd4L1rbXYrPmIL1kYLucI"));
         		
         		FXAA_P __result__ = this;
                   
         		Effect = effect;
-        		__p_Msd4L1rbXYrPmIL1kYLucI = p_Msd4L1rbXYrPmIL1kYLucI;
+        		__p_Msd4L1rbXYrPmIL1kYLucI = texture_TFXBase;
         		
         		return __result__;
         		
@@ -222,16 +213,16 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         				(
         				)
         				{
-        					// The default instance has no effect, so Effect is null. Update casts
-        					// it and sets properties, so running it on a default instance would
+        					// The default instance has no effect, so Effect is null. Update sets
+        					// properties on it, so running it on a default instance would
         					// fail.
         					var effect = default(global::Stride.Rendering.Images.FXAAEffect);
-        					var p_Msd4L1rbXYrPmIL1kYLucI = this.__p_Msd4L1rbXYrPmIL1kYLucI; p_Msd4L1rbXYrPmIL1kYLucI=_VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.CreateDefault();
+        					var texture_TFXBase = _VL_Stride_Rendering_TextureFX_.Stride.Textures.Utils.TextureFXBase_P.CreateDefault();
         					
         					FXAA_P __result__ = this;
                   
         					Effect = effect;
-        					__p_Msd4L1rbXYrPmIL1kYLucI = p_Msd4L1rbXYrPmIL1kYLucI;
+        					__p_Msd4L1rbXYrPmIL1kYLucI = texture_TFXBase;
         					
         					return __result__;
         					
