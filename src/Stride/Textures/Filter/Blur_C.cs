@@ -84,53 +84,53 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         {
             // Cached enum values that Passes is compared against. They are deserialized once, when
             // the type initializes.
-            var s1 = __slot_SBQaCgZJjo8NUhYUkEcewh;
-            var s2 = __slot_LtGNxOMXs8BNpWqvzcxrP6;
-            bool isTwoPasses = Passes_In == s1;
-            bool isThreePasses = Passes_In == s2;
-            // v1 is true for TwoPasses or ThreePasses, which makes pass 1 run for both. Any other
+            var twoPasses = __slot_SBQaCgZJjo8NUhYUkEcewh;
+            var threePasses = __slot_LtGNxOMXs8BNpWqvzcxrP6;
+            bool isTwoPasses = Passes_In == twoPasses;
+            bool isThreePasses = Passes_In == threePasses;
+            // isTwoOrThreePasses makes pass 1 run for TwoPasses and for ThreePasses. Any other
             // Passes value leaves pass 1 off, while pass 2 still runs whenever Apply is true.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(isTwoPasses, isThreePasses, out var v1);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.OR(isTwoPasses, isThreePasses, out var isTwoOrThreePasses);
             // Pass 3 is switched on only for ThreePasses with Apply set. When it is off, Output is
             // still read from it, so whatever pass 3 returns while disabled is what the caller
             // sees.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Apply_In, isThreePasses, out var v2);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Apply_In, isThreePasses, out var applyPass3);
             // Pass 2 follows Apply alone and does not depend on Passes.
-            var v3 = Apply_In;
+            var applyPass2 = Apply_In;
             // Truth table for the three enables: TwoPasses with Apply gives pass 1 on, pass 2 on,
             // pass 3 off. ThreePasses with Apply turns all three on. Apply false turns all three
             // off, whatever Passes holds.
-            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Apply_In, v1, out var v4);
+            _CoreLibBasics_.Primitive.Boolean._Operations_.AND(Apply_In, isTwoOrThreePasses, out var applyPass1);
 
             var n1 = __p_LyhpggIH6KlMsrQNXxQ7Kk;
             // Input 9 is the enable pin on every pass node. It is written before the output is
             // read so the read reflects this frame's switch.
-            VL.AppServices.CompilationHelper.WritePin(n1.Inputs[9], ref v4);
+            VL.AppServices.CompilationHelper.WritePin(n1.Inputs[9], ref applyPass1);
             __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
-            VL.AppServices.CompilationHelper.ReadPin(n1.Outputs[0], out global::Stride.Graphics.Texture v5);
+            VL.AppServices.CompilationHelper.ReadPin(n1.Outputs[0], out global::Stride.Graphics.Texture pass1Output);
             __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
 
             var n2 = __p_RRFlOpVJLFFPEmkHowHgjB;
             // Chains the blur: the texture read from pass 1 becomes pass 2's input 0. Reading pass
             // 1 after this write would break the chain.
-            VL.AppServices.CompilationHelper.WritePin(n2.Inputs[0], ref v5);
+            VL.AppServices.CompilationHelper.WritePin(n2.Inputs[0], ref pass1Output);
             __p_RRFlOpVJLFFPEmkHowHgjB = n2;
-            VL.AppServices.CompilationHelper.WritePin(n2.Inputs[9], ref v3);
+            VL.AppServices.CompilationHelper.WritePin(n2.Inputs[9], ref applyPass2);
             __p_RRFlOpVJLFFPEmkHowHgjB = n2;
-            VL.AppServices.CompilationHelper.ReadPin(n2.Outputs[0], out global::Stride.Graphics.Texture v6);
+            VL.AppServices.CompilationHelper.ReadPin(n2.Outputs[0], out global::Stride.Graphics.Texture pass2Output);
             __p_RRFlOpVJLFFPEmkHowHgjB = n2;
 
             var n3 = __p_KRFkC4qcNDYPX63tq04uUZ;
             // Pass 3 takes pass 2's result as its input, so the order pass 1, pass 2, pass 3 must
             // hold inside Update.
-            VL.AppServices.CompilationHelper.WritePin(n3.Inputs[0], ref v6);
+            VL.AppServices.CompilationHelper.WritePin(n3.Inputs[0], ref pass2Output);
             __p_KRFkC4qcNDYPX63tq04uUZ = n3;
-            VL.AppServices.CompilationHelper.WritePin(n3.Inputs[9], ref v2);
+            VL.AppServices.CompilationHelper.WritePin(n3.Inputs[9], ref applyPass3);
             __p_KRFkC4qcNDYPX63tq04uUZ = n3;
-            VL.AppServices.CompilationHelper.ReadPin(n3.Outputs[0], out global::Stride.Graphics.Texture v7);
+            VL.AppServices.CompilationHelper.ReadPin(n3.Outputs[0], out global::Stride.Graphics.Texture pass3Output);
             __p_KRFkC4qcNDYPX63tq04uUZ = n3;
 
-            Output_Out = v7;
+            Output_Out = pass3Output;
             return this;
         }
 
