@@ -82,85 +82,64 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         {
             #pragma warning disable CS0162, CS0219
             DirectionalBlur_P nodeInstance = this;
-            global::Stride.Graphics.Texture obj12 =  Input_In;
-            var __nodeInstance__ = (__p_Glj4lPui8hmPh4keuUClgN);
+            global::Stride.Graphics.Texture pass0Input = Input_In;
+            var pass0 = __p_Glj4lPui8hmPh4keuUClgN;
             // Each write goes to a fixed input index of the pass node, so the order of pins in the
             // pass node's signature must match these indices.
-            CompilationHelper.WritePin(__nodeInstance__.Inputs[0], ref obj12);
-            Vector2 obj10 =  Direction_In;
-            var __nodeInstance__1 = (__p_Glj4lPui8hmPh4keuUClgN);
-            CompilationHelper.WritePin(__nodeInstance__1.Inputs[2], ref obj10);
-            Vector2 obj3 =  Sample_Center_In;
-            var __nodeInstance__2 = (__p_Glj4lPui8hmPh4keuUClgN);
-            CompilationHelper.WritePin(__nodeInstance__2.Inputs[3], ref obj3);
-            bool obj0 =  Aspect_In;
-            var __nodeInstance__3 = (__p_Glj4lPui8hmPh4keuUClgN);
-            CompilationHelper.WritePin(__nodeInstance__3.Inputs[4], ref obj0);
-            VL.Stride.Shaders.ShaderFX.SetVar<float> obj1 =  Strength_In;
-            var __nodeInstance__4 = (__p_Glj4lPui8hmPh4keuUClgN);
-            CompilationHelper.WritePin(__nodeInstance__4.Inputs[5], ref obj1);
-            VL.Stride.Shaders.ShaderFX.SetVar<Vector4> obj2 =  Control_In;
-            var __nodeInstance__5 = (__p_Glj4lPui8hmPh4keuUClgN);
-            CompilationHelper.WritePin(__nodeInstance__5.Inputs[6], ref obj2);
-            global::Stride.Graphics.Texture obj4 =  Output_Texture_In;
-            var __nodeInstance__6 = (__p_Glj4lPui8hmPh4keuUClgN);
-            CompilationHelper.WritePin(__nodeInstance__6.Inputs[7], ref obj4);
-            Int2 obj5 =  Output_Size_In;
-            var __nodeInstance__7 = (__p_Glj4lPui8hmPh4keuUClgN);
-            CompilationHelper.WritePin(__nodeInstance__7.Inputs[8], ref obj5);
-            global::Stride.Graphics.PixelFormat obj6 =  Output_Format_In;
-            var __nodeInstance__8 = (__p_Glj4lPui8hmPh4keuUClgN);
-            CompilationHelper.WritePin(__nodeInstance__8.Inputs[9], ref obj6);
-            bool obj7 =  Apply_In;
-            var __nodeInstance__9 = (__p_Glj4lPui8hmPh4keuUClgN);
+            CompilationHelper.WritePin(pass0.Inputs[0], ref pass0Input);
+            Vector2 pass0Direction = Direction_In;
+            CompilationHelper.WritePin(pass0.Inputs[2], ref pass0Direction);
+            Vector2 pass0SampleCenter = Sample_Center_In;
+            CompilationHelper.WritePin(pass0.Inputs[3], ref pass0SampleCenter);
+            bool pass0Aspect = Aspect_In;
+            CompilationHelper.WritePin(pass0.Inputs[4], ref pass0Aspect);
+            VL.Stride.Shaders.ShaderFX.SetVar<float> pass0Strength = Strength_In;
+            CompilationHelper.WritePin(pass0.Inputs[5], ref pass0Strength);
+            VL.Stride.Shaders.ShaderFX.SetVar<Vector4> pass0Control = Control_In;
+            CompilationHelper.WritePin(pass0.Inputs[6], ref pass0Control);
+            global::Stride.Graphics.Texture pass0OutputTexture = Output_Texture_In;
+            CompilationHelper.WritePin(pass0.Inputs[7], ref pass0OutputTexture);
+            Int2 pass0OutputSize = Output_Size_In;
+            CompilationHelper.WritePin(pass0.Inputs[8], ref pass0OutputSize);
+            global::Stride.Graphics.PixelFormat pass0OutputFormat = Output_Format_In;
+            CompilationHelper.WritePin(pass0.Inputs[9], ref pass0OutputFormat);
+            bool pass0Apply = Apply_In;
             // Input index 1 and index 10 are never written on either pass, so those pins keep
             // whatever value the pass node holds; the Apply pin sits at index 11.
-            CompilationHelper.WritePin(__nodeInstance__9.Inputs[11], ref obj7);
-            global::Stride.Graphics.Texture obj9;
-            var __nodeInstance__10 = (__p_Glj4lPui8hmPh4keuUClgN);
-            CompilationHelper.ReadPin(__nodeInstance__10.Outputs[0], out obj9);
+            CompilationHelper.WritePin(pass0.Inputs[11], ref pass0Apply);
+            global::Stride.Graphics.Texture pass0Output;
+            CompilationHelper.ReadPin(pass0.Outputs[0], out pass0Output);
             // Strength is captured again here for the second pass, but it is the same value given
             // to the first pass, so both passes blur with equal strength.
-            VL.Stride.Shaders.ShaderFX.SetVar<float> obj16 =  Strength_In;
+            VL.Stride.Shaders.ShaderFX.SetVar<float> pass1Strength = Strength_In;
             // The second pass reads the first pass's output texture, so pass 0 must be written and
             // read before pass 1 gets its inputs; reordering these blocks would feed pass 1 a
             // stale texture.
-            global::Stride.Graphics.Texture obj28 = obj9;
-            var __nodeInstance__11 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__11.Inputs[0], ref obj28);
-            Vector2 obj26 =  Direction_In;
-            var __nodeInstance__12 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__12.Inputs[2], ref obj26);
-            Vector2 obj19 =  Sample_Center_In;
-            var __nodeInstance__13 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__13.Inputs[3], ref obj19);
-            bool obj17 =  Aspect_In;
-            var __nodeInstance__14 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__14.Inputs[4], ref obj17);
-            var __nodeInstance__15 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__15.Inputs[5], ref obj16);
-            VL.Stride.Shaders.ShaderFX.SetVar<Vector4> obj18 =  Control_In;
-            var __nodeInstance__16 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__16.Inputs[6], ref obj18);
-            global::Stride.Graphics.Texture obj20 =  Output_Texture_In;
-            var __nodeInstance__17 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__17.Inputs[7], ref obj20);
-            Int2 obj21 =  Output_Size_In;
-            var __nodeInstance__18 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__18.Inputs[8], ref obj21);
-            global::Stride.Graphics.PixelFormat obj22 =  Output_Format_In;
-            var __nodeInstance__19 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__19.Inputs[9], ref obj22);
-            bool obj23 =  Apply_In;
-            var __nodeInstance__20 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.WritePin(__nodeInstance__20.Inputs[11], ref obj23);
-            global::Stride.Graphics.Texture obj25;
-            var __nodeInstance__21 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            CompilationHelper.ReadPin(__nodeInstance__21.Outputs[0], out obj25);
-            global::Stride.Graphics.Texture obj27 =  obj25;
+            global::Stride.Graphics.Texture pass1Input = pass0Output;
+            var pass1 = __p_JcUmVRZpdzPLSZswJjO39e;
+            CompilationHelper.WritePin(pass1.Inputs[0], ref pass1Input);
+            Vector2 pass1Direction = Direction_In;
+            CompilationHelper.WritePin(pass1.Inputs[2], ref pass1Direction);
+            Vector2 pass1SampleCenter = Sample_Center_In;
+            CompilationHelper.WritePin(pass1.Inputs[3], ref pass1SampleCenter);
+            bool pass1Aspect = Aspect_In;
+            CompilationHelper.WritePin(pass1.Inputs[4], ref pass1Aspect);
+            CompilationHelper.WritePin(pass1.Inputs[5], ref pass1Strength);
+            VL.Stride.Shaders.ShaderFX.SetVar<Vector4> pass1Control = Control_In;
+            CompilationHelper.WritePin(pass1.Inputs[6], ref pass1Control);
+            global::Stride.Graphics.Texture pass1OutputTexture = Output_Texture_In;
+            CompilationHelper.WritePin(pass1.Inputs[7], ref pass1OutputTexture);
+            Int2 pass1OutputSize = Output_Size_In;
+            CompilationHelper.WritePin(pass1.Inputs[8], ref pass1OutputSize);
+            global::Stride.Graphics.PixelFormat pass1OutputFormat = Output_Format_In;
+            CompilationHelper.WritePin(pass1.Inputs[9], ref pass1OutputFormat);
+            bool pass1Apply = Apply_In;
+            CompilationHelper.WritePin(pass1.Inputs[11], ref pass1Apply);
+            global::Stride.Graphics.Texture pass1Output;
+            CompilationHelper.ReadPin(pass1.Outputs[0], out pass1Output);
             // Only the second pass's output leaves the node; the first pass's texture is an
             // intermediate that callers never see.
-            Output_Out = obj27;
+            Output_Out = pass1Output;
             // On an immutable context the node is never modified in place: a new instance is made
             // only when a pass node reference changed, so older snapshots keep their own pass
             // nodes.
@@ -170,11 +149,11 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
                 // The comparison is by reference equality on the pass nodes read at the start of
                 // the update; if neither changed, the same instance is returned and no copy is
                 // made.
-                if (!(object.Equals(__nodeInstance__, __p_Glj4lPui8hmPh4keuUClgN) && object.Equals(__nodeInstance__21, __p_JcUmVRZpdzPLSZswJjO39e)))
+                if (!(object.Equals(pass0, __p_Glj4lPui8hmPh4keuUClgN) && object.Equals(pass1, __p_JcUmVRZpdzPLSZswJjO39e)))
                 {
                   returnValue = new DirectionalBlur_P(nodeInstance);
-                  returnValue.__p_Glj4lPui8hmPh4keuUClgN = __nodeInstance__;
-                  returnValue.__p_JcUmVRZpdzPLSZswJjO39e = __nodeInstance__21;
+                  returnValue.__p_Glj4lPui8hmPh4keuUClgN = pass0;
+                  returnValue.__p_JcUmVRZpdzPLSZswJjO39e = pass1;
                 }
                 return returnValue;
               }
@@ -182,8 +161,8 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
               {
                 // On a mutable context the fields are written back in place and the same instance
                 // is returned, so callers may keep holding the old reference.
-                __p_Glj4lPui8hmPh4keuUClgN = __nodeInstance__;
-                __p_JcUmVRZpdzPLSZswJjO39e = __nodeInstance__21;
+                __p_Glj4lPui8hmPh4keuUClgN = pass0;
+                __p_JcUmVRZpdzPLSZswJjO39e = pass1;
                 return nodeInstance;
               }
 			#pragma warning restore CS0162, CS0219
@@ -200,15 +179,13 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             // before the stack is exhausted.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
             var inputNodeContext = Node_Context;
-            var __nodeInstance__ = (__p_Glj4lPui8hmPh4keuUClgN);
             // Each pass node gets its own sub context keyed by its persistent id, so both passes
             // are distinct nodes even though they share the same category.
-            __nodeInstance__ = CompilationHelper.CreateNodeById(inputNodeContext.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "Glj4lPui8hmPh4keuUClgN"), "DirectionalBlur (Pass0 Internal)", "Stride.Textures.Filter");
-            var __nodeInstance__1 = (__p_JcUmVRZpdzPLSZswJjO39e);
-            __nodeInstance__1 = CompilationHelper.CreateNodeById(inputNodeContext.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "JcUmVRZpdzPLSZswJjO39e"), "DirectionalBlur (Pass1 Internal)", "Stride.Textures.Filter");
+            var pass0 = CompilationHelper.CreateNodeById(inputNodeContext.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "Glj4lPui8hmPh4keuUClgN"), "DirectionalBlur (Pass0 Internal)", "Stride.Textures.Filter");
+            var pass1 = CompilationHelper.CreateNodeById(inputNodeContext.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "JcUmVRZpdzPLSZswJjO39e"), "DirectionalBlur (Pass1 Internal)", "Stride.Textures.Filter");
             var nodeInstance = this;
-            __p_Glj4lPui8hmPh4keuUClgN = __nodeInstance__;
-            __p_JcUmVRZpdzPLSZswJjO39e = __nodeInstance__1;
+            __p_Glj4lPui8hmPh4keuUClgN = pass0;
+            __p_JcUmVRZpdzPLSZswJjO39e = pass1;
             return nodeInstance;
 			#pragma warning restore CS0162, CS0219
         }
@@ -279,7 +256,7 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         protected override IVLObject __With__(IReadOnlyDictionary<string, object> values)
         {
             #pragma warning disable CS0162, CS0219
-            dynamic nodeInstance = this;
+            var nodeInstance = this;
             // Keys missing from the dictionary fall back to the current field values, so a partial
             // update only replaces the pass nodes it names.
             return nodeInstance.__WITH__(CompilationHelper.GetValueOrExisting(values, "__p_Glj4lPui8hmPh4keuUClgN", ref __p_Glj4lPui8hmPh4keuUClgN), CompilationHelper.GetValueOrExisting(values, "__p_JcUmVRZpdzPLSZswJjO39e", ref __p_JcUmVRZpdzPLSZswJjO39e));
