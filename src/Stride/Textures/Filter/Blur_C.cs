@@ -106,29 +106,21 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             // Input 9 is the enable pin on every pass node. It is written before the output is
             // read so the read reflects this frame's switch.
             VL.AppServices.CompilationHelper.WritePin(n1.Inputs[9], ref applyPass1);
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
             VL.AppServices.CompilationHelper.ReadPin(n1.Outputs[0], out global::Stride.Graphics.Texture pass1Output);
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
 
             var n2 = __p_RRFlOpVJLFFPEmkHowHgjB;
             // Chains the blur: the texture read from pass 1 becomes pass 2's input 0. Reading pass
             // 1 after this write would break the chain.
             VL.AppServices.CompilationHelper.WritePin(n2.Inputs[0], ref pass1Output);
-            __p_RRFlOpVJLFFPEmkHowHgjB = n2;
             VL.AppServices.CompilationHelper.WritePin(n2.Inputs[9], ref applyPass2);
-            __p_RRFlOpVJLFFPEmkHowHgjB = n2;
             VL.AppServices.CompilationHelper.ReadPin(n2.Outputs[0], out global::Stride.Graphics.Texture pass2Output);
-            __p_RRFlOpVJLFFPEmkHowHgjB = n2;
 
             var n3 = __p_KRFkC4qcNDYPX63tq04uUZ;
             // Pass 3 takes pass 2's result as its input, so the order pass 1, pass 2, pass 3 must
             // hold inside Update.
             VL.AppServices.CompilationHelper.WritePin(n3.Inputs[0], ref pass2Output);
-            __p_KRFkC4qcNDYPX63tq04uUZ = n3;
             VL.AppServices.CompilationHelper.WritePin(n3.Inputs[9], ref applyPass3);
-            __p_KRFkC4qcNDYPX63tq04uUZ = n3;
             VL.AppServices.CompilationHelper.ReadPin(n3.Outputs[0], out global::Stride.Graphics.Texture pass3Output);
-            __p_KRFkC4qcNDYPX63tq04uUZ = n3;
 
             Output_Out = pass3Output;
             return this;
@@ -145,13 +137,11 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             var x1 = Input_In;
             var n1 = __p_LyhpggIH6KlMsrQNXxQ7Kk;
             VL.AppServices.CompilationHelper.WritePin(n1.Inputs[0], ref x1);
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
 
             var x2 = Always_Generate_Mips_for_Input_In;
             var n2 = __p_LyhpggIH6KlMsrQNXxQ7Kk;
             // Input 1 is the mip-generation flag, and only pass 1 has it.
             VL.AppServices.CompilationHelper.WritePin(n2.Inputs[1], ref x2);
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n2;
             return this;
         }
 
@@ -167,16 +157,13 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             // Output format, render format, output size, control and strength go to all three
             // passes so that the intermediate textures match.
             VL.AppServices.CompilationHelper.WritePin(n1.Inputs[7], ref x2);
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
 
             var n2 = __p_RRFlOpVJLFFPEmkHowHgjB;
             VL.AppServices.CompilationHelper.WritePin(n2.Inputs[7], ref x1);
-            __p_RRFlOpVJLFFPEmkHowHgjB = n2;
 
             var x3 = Output_Format_In;
             var n3 = __p_KRFkC4qcNDYPX63tq04uUZ;
             VL.AppServices.CompilationHelper.WritePin(n3.Inputs[7], ref x3);
-            __p_KRFkC4qcNDYPX63tq04uUZ = n3;
             return this;
         }
 
@@ -190,16 +177,13 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             var x2 = Render_Format_In;
             var n1 = __p_LyhpggIH6KlMsrQNXxQ7Kk;
             VL.AppServices.CompilationHelper.WritePin(n1.Inputs[8], ref x2);
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
 
             var n2 = __p_RRFlOpVJLFFPEmkHowHgjB;
             VL.AppServices.CompilationHelper.WritePin(n2.Inputs[8], ref x1);
-            __p_RRFlOpVJLFFPEmkHowHgjB = n2;
 
             var x3 = Render_Format_In;
             var n3 = __p_KRFkC4qcNDYPX63tq04uUZ;
             VL.AppServices.CompilationHelper.WritePin(n3.Inputs[8], ref x3);
-            __p_KRFkC4qcNDYPX63tq04uUZ = n3;
             return this;
         }
 
@@ -213,7 +197,6 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             var n1 = __p_KRFkC4qcNDYPX63tq04uUZ;
             // Only pass 3 receives the output texture, because its result is the one returned.
             VL.AppServices.CompilationHelper.WritePin(n1.Inputs[5], ref x1);
-            __p_KRFkC4qcNDYPX63tq04uUZ = n1;
             return this;
         }
 
@@ -228,16 +211,13 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             var n1 = __p_LyhpggIH6KlMsrQNXxQ7Kk;
             // A size of 0, 0 is the default. Its meaning is set by the pass nodes.
             VL.AppServices.CompilationHelper.WritePin(n1.Inputs[6], ref x2);
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
 
             var n2 = __p_RRFlOpVJLFFPEmkHowHgjB;
             VL.AppServices.CompilationHelper.WritePin(n2.Inputs[6], ref x1);
-            __p_RRFlOpVJLFFPEmkHowHgjB = n2;
 
             var x3 = Output_Size_In;
             var n3 = __p_KRFkC4qcNDYPX63tq04uUZ;
             VL.AppServices.CompilationHelper.WritePin(n3.Inputs[6], ref x3);
-            __p_KRFkC4qcNDYPX63tq04uUZ = n3;
             return this;
         }
 
@@ -252,17 +232,14 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             // Control defaults to 1, 1, 1, 1 and strength defaults to 0.25, as set by the
             // serialized pin defaults.
             VL.AppServices.CompilationHelper.WritePin(n1.Inputs[4], ref x1);
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
 
             var x2 = Control_In;
             var n2 = __p_RRFlOpVJLFFPEmkHowHgjB;
             VL.AppServices.CompilationHelper.WritePin(n2.Inputs[4], ref x2);
-            __p_RRFlOpVJLFFPEmkHowHgjB = n2;
 
             var x3 = Control_In;
             var n3 = __p_KRFkC4qcNDYPX63tq04uUZ;
             VL.AppServices.CompilationHelper.WritePin(n3.Inputs[4], ref x3);
-            __p_KRFkC4qcNDYPX63tq04uUZ = n3;
             return this;
         }
 
@@ -275,17 +252,14 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             var x1 = Strength_In;
             var n1 = __p_LyhpggIH6KlMsrQNXxQ7Kk;
             VL.AppServices.CompilationHelper.WritePin(n1.Inputs[3], ref x1);
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
 
             var x2 = Strength_In;
             var n2 = __p_RRFlOpVJLFFPEmkHowHgjB;
             VL.AppServices.CompilationHelper.WritePin(n2.Inputs[3], ref x2);
-            __p_RRFlOpVJLFFPEmkHowHgjB = n2;
 
             var x3 = Strength_In;
             var n3 = __p_KRFkC4qcNDYPX63tq04uUZ;
             VL.AppServices.CompilationHelper.WritePin(n3.Inputs[3], ref x3);
-            __p_KRFkC4qcNDYPX63tq04uUZ = n3;
             return this;
         }
 
