@@ -139,9 +139,8 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             VL.AppServices.CompilationHelper.WritePin(n1.Inputs[0], ref x1);
 
             var x2 = Always_Generate_Mips_for_Input_In;
-            var n2 = __p_LyhpggIH6KlMsrQNXxQ7Kk;
             // Input 1 is the mip-generation flag, and only pass 1 has it.
-            VL.AppServices.CompilationHelper.WritePin(n2.Inputs[1], ref x2);
+            VL.AppServices.CompilationHelper.WritePin(n1.Inputs[1], ref x2);
             return this;
         }
 
@@ -269,20 +268,16 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
         {
             // Guards against stack overflow when nested patches create their children recursively.
             System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var s1 = Node_Context;
-            var n1 = __p_RRFlOpVJLFFPEmkHowHgjB;
             // Each pass node gets its own sub-context keyed by its persistent id, so the pass can
             // be identified separately. The creation order here does not have to match the pass
             // order.
-            n1 = VL.AppServices.CompilationHelper.CreateNodeById(s1.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "RRFlOpVJLFFPEmkHowHgjB"), "BlurPass2 (Internal)", "Stride.Textures.Filter");
-            __p_RRFlOpVJLFFPEmkHowHgjB = n1;
+            var n2 = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "RRFlOpVJLFFPEmkHowHgjB"), "BlurPass2 (Internal)", "Stride.Textures.Filter");
+            __p_RRFlOpVJLFFPEmkHowHgjB = n2;
 
-            var n2 = __p_LyhpggIH6KlMsrQNXxQ7Kk;
-            n2 = VL.AppServices.CompilationHelper.CreateNodeById(s1.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "LyhpggIH6KlMsrQNXxQ7Kk"), "BlurPass1 (Internal)", "Stride.Textures.Filter");
-            __p_LyhpggIH6KlMsrQNXxQ7Kk = n2;
+            var n1 = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "LyhpggIH6KlMsrQNXxQ7Kk"), "BlurPass1 (Internal)", "Stride.Textures.Filter");
+            __p_LyhpggIH6KlMsrQNXxQ7Kk = n1;
 
-            var n3 = __p_KRFkC4qcNDYPX63tq04uUZ;
-            n3 = VL.AppServices.CompilationHelper.CreateNodeById(s1.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "KRFkC4qcNDYPX63tq04uUZ"), "BlurPass3 (Internal)", "Stride.Textures.Filter");
+            var n3 = VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "KRFkC4qcNDYPX63tq04uUZ"), "BlurPass3 (Internal)", "Stride.Textures.Filter");
             __p_KRFkC4qcNDYPX63tq04uUZ = n3;
             return this;
         }
