@@ -258,8 +258,7 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
             // Its result becomes the node's Output. When Apply is false, any passthrough of the
             // input is decided inside the stage nodes, not here.
             global::VL.AppServices.CompilationHelper.ReadPin<global::Stride.Graphics.Texture>(__p_M8OpGwcioQXLGa6rfG2nJz.Outputs[0], out var __intermediateResult_M8OpGwcioQXLGa6rfG2nJz);
-            var __p_M8OpGwcioQXLGa6rfG2nJz_Output_InlinePin = __intermediateResult_M8OpGwcioQXLGa6rfG2nJz;
-            Output_Out = __p_M8OpGwcioQXLGa6rfG2nJz_Output_InlinePin;
+            Output_Out = __intermediateResult_M8OpGwcioQXLGa6rfG2nJz;
             // The caller must use the returned instance, because in an immutable context it can
             // differ from this one.
             var instance = this;
@@ -282,14 +281,11 @@ namespace _VL_Stride_TextureFX_.Stride.Textures.Filter
 	        // Guards against stack exhaustion, since creating nested patched nodes can recurse
 	        // deeply.
 	        System.Runtime.CompilerServices.RuntimeHelpers.EnsureSufficientExecutionStack();
-            var __p_EY9kx6KXSElPMQjJVhcJWi_New = __p_EY9kx6KXSElPMQjJVhcJWi;
             // Each stage node is created in its own sub-context keyed by its persistent id. This
             // gives the three stages distinct identities under the same definition.
-            __p_EY9kx6KXSElPMQjJVhcJWi_New = global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "EY9kx6KXSElPMQjJVhcJWi"), "GlowPre (Internal)", "Stride.Textures.Filter");
-            var __p_LfGRHN57azpPNlV6sfz4lH_New = __p_LfGRHN57azpPNlV6sfz4lH;
-            __p_LfGRHN57azpPNlV6sfz4lH_New = global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "LfGRHN57azpPNlV6sfz4lH"), "GlowMain (Internal)", "Stride.Textures.Filter");
-            var __p_M8OpGwcioQXLGa6rfG2nJz_New = __p_M8OpGwcioQXLGa6rfG2nJz;
-            __p_M8OpGwcioQXLGa6rfG2nJz_New = global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "M8OpGwcioQXLGa6rfG2nJz"), "GlowMix (Internal)", "Stride.Textures.Filter");
+            var __p_EY9kx6KXSElPMQjJVhcJWi_New = global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "EY9kx6KXSElPMQjJVhcJWi"), "GlowPre (Internal)", "Stride.Textures.Filter");
+            var __p_LfGRHN57azpPNlV6sfz4lH_New = global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "LfGRHN57azpPNlV6sfz4lH"), "GlowMain (Internal)", "Stride.Textures.Filter");
+            var __p_M8OpGwcioQXLGa6rfG2nJz_New = global::VL.AppServices.CompilationHelper.CreateNodeById(Node_Context.CreateSubContext("HplBRXFgjfJPVyULDjUKiZ", "M8OpGwcioQXLGa6rfG2nJz"), "GlowMix (Internal)", "Stride.Textures.Filter");
             // Commit
             var __p_EY9kx6KXSElPMQjJVhcJWi_ = __p_EY9kx6KXSElPMQjJVhcJWi_New;
             // These locals hold the committed values before the fields are written.
